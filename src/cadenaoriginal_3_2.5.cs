@@ -1,5 +1,4 @@
-[System.CodeDom.Compiler.GeneratedCode("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
-public static class cadenaoriginal_3_2 {
+public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void az(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {

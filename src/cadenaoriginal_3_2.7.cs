@@ -4,7 +4,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Xsl.Runtime;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_3_2 {
     private static void bv(XmlQueryRuntime runtime, XPathNavigator context) {
         XmlQueryOutput output = runtime.Output;
@@ -13,7 +12,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(117), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -24,7 +23,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -41,7 +40,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(181), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -52,7 +51,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -63,7 +62,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence3 = XmlQueryNodeSequence.CreateOrReuse(attrSequence3);
         XmlQueryNodeSequence attrTail3 = attrSequence3;
         XPathNavigator attrNavigator3 = default;
-        attrNavigator3 = XmlQueryRuntime.SyncToNavigator(attrNavigator3, context);
+        attrNavigator3 = SyncToNavigator(attrNavigator3, context);
         if (attrNavigator3.MoveToAttribute(runtime.GetAtomizedName(183), runtime.GetAtomizedName(1))) {
             attrTail3.AddClone(attrNavigator3);
             attrTail3 = attrSequence3;
@@ -74,7 +73,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence4 = XmlQueryNodeSequence.CreateOrReuse(attrSequence4);
         XmlQueryNodeSequence attrTail4 = attrSequence4;
         XPathNavigator attrNavigator4 = default;
-        attrNavigator4 = XmlQueryRuntime.SyncToNavigator(attrNavigator4, context);
+        attrNavigator4 = SyncToNavigator(attrNavigator4, context);
         if (attrNavigator4.MoveToAttribute(runtime.GetAtomizedName(184), runtime.GetAtomizedName(1))) {
             attrTail4.AddClone(attrNavigator4);
             attrTail4 = attrSequence4;
@@ -85,7 +84,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence5 = XmlQueryNodeSequence.CreateOrReuse(attrSequence5);
         XmlQueryNodeSequence attrTail5 = attrSequence5;
         XPathNavigator attrNavigator5 = default;
-        attrNavigator5 = XmlQueryRuntime.SyncToNavigator(attrNavigator5, context);
+        attrNavigator5 = SyncToNavigator(attrNavigator5, context);
         if (attrNavigator5.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomizedName(1))) {
             attrTail5.AddClone(attrNavigator5);
             attrTail5 = attrSequence5;
@@ -96,7 +95,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence6 = XmlQueryNodeSequence.CreateOrReuse(attrSequence6);
         XmlQueryNodeSequence attrTail6 = attrSequence6;
         XPathNavigator attrNavigator6 = default;
-        attrNavigator6 = XmlQueryRuntime.SyncToNavigator(attrNavigator6, context);
+        attrNavigator6 = SyncToNavigator(attrNavigator6, context);
         if (attrNavigator6.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomizedName(1))) {
             attrTail6.AddClone(attrNavigator6);
             attrTail6 = attrSequence6;
@@ -107,7 +106,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence7 = XmlQueryNodeSequence.CreateOrReuse(attrSequence7);
         XmlQueryNodeSequence attrTail7 = attrSequence7;
         XPathNavigator attrNavigator7 = default;
-        attrNavigator7 = XmlQueryRuntime.SyncToNavigator(attrNavigator7, context);
+        attrNavigator7 = SyncToNavigator(attrNavigator7, context);
         if (attrNavigator7.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomizedName(1))) {
             attrTail7.AddClone(attrNavigator7);
             attrTail7 = attrSequence7;
@@ -118,7 +117,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence8 = XmlQueryNodeSequence.CreateOrReuse(attrSequence8);
         XmlQueryNodeSequence attrTail8 = attrSequence8;
         XPathNavigator attrNavigator8 = default;
-        attrNavigator8 = XmlQueryRuntime.SyncToNavigator(attrNavigator8, context);
+        attrNavigator8 = SyncToNavigator(attrNavigator8, context);
         if (attrNavigator8.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomizedName(1))) {
             attrTail8.AddClone(attrNavigator8);
             attrTail8 = attrSequence8;
@@ -129,7 +128,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence9 = XmlQueryNodeSequence.CreateOrReuse(attrSequence9);
         XmlQueryNodeSequence attrTail9 = attrSequence9;
         XPathNavigator attrNavigator9 = default;
-        attrNavigator9 = XmlQueryRuntime.SyncToNavigator(attrNavigator9, context);
+        attrNavigator9 = SyncToNavigator(attrNavigator9, context);
         if (attrNavigator9.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
             attrTail9.AddClone(attrNavigator9);
             attrTail9 = attrSequence9;
@@ -143,7 +142,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(117), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -154,7 +153,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(223), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -165,7 +164,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence3 = XmlQueryNodeSequence.CreateOrReuse(attrSequence3);
         XmlQueryNodeSequence attrTail3 = attrSequence3;
         XPathNavigator attrNavigator3 = default;
-        attrNavigator3 = XmlQueryRuntime.SyncToNavigator(attrNavigator3, context);
+        attrNavigator3 = SyncToNavigator(attrNavigator3, context);
         if (attrNavigator3.MoveToAttribute(runtime.GetAtomizedName(224), runtime.GetAtomizedName(1))) {
             attrTail3.AddClone(attrNavigator3);
             attrTail3 = attrSequence3;
@@ -185,7 +184,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(227), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -196,7 +195,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(228), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -207,7 +206,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence3 = XmlQueryNodeSequence.CreateOrReuse(attrSequence3);
         XmlQueryNodeSequence attrTail3 = attrSequence3;
         XPathNavigator attrNavigator3 = default;
-        attrNavigator3 = XmlQueryRuntime.SyncToNavigator(attrNavigator3, context);
+        attrNavigator3 = SyncToNavigator(attrNavigator3, context);
         if (attrNavigator3.MoveToAttribute(runtime.GetAtomizedName(229), runtime.GetAtomizedName(1))) {
             attrTail3.AddClone(attrNavigator3);
             attrTail3 = attrSequence3;
@@ -218,7 +217,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence4 = XmlQueryNodeSequence.CreateOrReuse(attrSequence4);
         XmlQueryNodeSequence attrTail4 = attrSequence4;
         XPathNavigator attrNavigator4 = default;
-        attrNavigator4 = XmlQueryRuntime.SyncToNavigator(attrNavigator4, context);
+        attrNavigator4 = SyncToNavigator(attrNavigator4, context);
         if (attrNavigator4.MoveToAttribute(runtime.GetAtomizedName(230), runtime.GetAtomizedName(1))) {
             attrTail4.AddClone(attrNavigator4);
             attrTail4 = attrSequence4;
@@ -229,7 +228,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence5 = XmlQueryNodeSequence.CreateOrReuse(attrSequence5);
         XmlQueryNodeSequence attrTail5 = attrSequence5;
         XPathNavigator attrNavigator5 = default;
-        attrNavigator5 = XmlQueryRuntime.SyncToNavigator(attrNavigator5, context);
+        attrNavigator5 = SyncToNavigator(attrNavigator5, context);
         if (attrNavigator5.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
             attrTail5.AddClone(attrNavigator5);
             attrTail5 = attrSequence5;
@@ -240,7 +239,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence6 = XmlQueryNodeSequence.CreateOrReuse(attrSequence6);
         XmlQueryNodeSequence attrTail6 = attrSequence6;
         XPathNavigator attrNavigator6 = default;
-        attrNavigator6 = XmlQueryRuntime.SyncToNavigator(attrNavigator6, context);
+        attrNavigator6 = SyncToNavigator(attrNavigator6, context);
         if (attrNavigator6.MoveToAttribute(runtime.GetAtomizedName(231), runtime.GetAtomizedName(1))) {
             attrTail6.AddClone(attrNavigator6);
             attrTail6 = attrSequence6;
@@ -251,7 +250,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence7 = XmlQueryNodeSequence.CreateOrReuse(attrSequence7);
         XmlQueryNodeSequence attrTail7 = attrSequence7;
         XPathNavigator attrNavigator7 = default;
-        attrNavigator7 = XmlQueryRuntime.SyncToNavigator(attrNavigator7, context);
+        attrNavigator7 = SyncToNavigator(attrNavigator7, context);
         if (attrNavigator7.MoveToAttribute(runtime.GetAtomizedName(232), runtime.GetAtomizedName(1))) {
             attrTail7.AddClone(attrNavigator7);
             attrTail7 = attrSequence7;
@@ -262,7 +261,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence8 = XmlQueryNodeSequence.CreateOrReuse(attrSequence8);
         XmlQueryNodeSequence attrTail8 = attrSequence8;
         XPathNavigator attrNavigator8 = default;
-        attrNavigator8 = XmlQueryRuntime.SyncToNavigator(attrNavigator8, context);
+        attrNavigator8 = SyncToNavigator(attrNavigator8, context);
         if (attrNavigator8.MoveToAttribute(runtime.GetAtomizedName(233), runtime.GetAtomizedName(1))) {
             attrTail8.AddClone(attrNavigator8);
             attrTail8 = attrSequence8;
@@ -273,7 +272,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence9 = XmlQueryNodeSequence.CreateOrReuse(attrSequence9);
         XmlQueryNodeSequence attrTail9 = attrSequence9;
         XPathNavigator attrNavigator9 = default;
-        attrNavigator9 = XmlQueryRuntime.SyncToNavigator(attrNavigator9, context);
+        attrNavigator9 = SyncToNavigator(attrNavigator9, context);
         if (attrNavigator9.MoveToAttribute(runtime.GetAtomizedName(234), runtime.GetAtomizedName(1))) {
             attrTail9.AddClone(attrNavigator9);
             attrTail9 = attrSequence9;
@@ -287,7 +286,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(235), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -298,7 +297,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(236), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -309,7 +308,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence3 = XmlQueryNodeSequence.CreateOrReuse(attrSequence3);
         XmlQueryNodeSequence attrTail3 = attrSequence3;
         XPathNavigator attrNavigator3 = default;
-        attrNavigator3 = XmlQueryRuntime.SyncToNavigator(attrNavigator3, context);
+        attrNavigator3 = SyncToNavigator(attrNavigator3, context);
         if (attrNavigator3.MoveToAttribute(runtime.GetAtomizedName(237), runtime.GetAtomizedName(1))) {
             attrTail3.AddClone(attrNavigator3);
             attrTail3 = attrSequence3;
@@ -323,7 +322,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(117), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -334,7 +333,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence2 = XmlQueryNodeSequence.CreateOrReuse(attrSequence2);
         XmlQueryNodeSequence attrTail2 = attrSequence2;
         XPathNavigator attrNavigator2 = default;
-        attrNavigator2 = XmlQueryRuntime.SyncToNavigator(attrNavigator2, context);
+        attrNavigator2 = SyncToNavigator(attrNavigator2, context);
         if (attrNavigator2.MoveToAttribute(runtime.GetAtomizedName(238), runtime.GetAtomizedName(1))) {
             attrTail2.AddClone(attrNavigator2);
             attrTail2 = attrSequence2;
@@ -354,7 +353,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;
@@ -374,7 +373,7 @@ public static partial class cadenaoriginal_3_2 {
         attrSequence1 = XmlQueryNodeSequence.CreateOrReuse(attrSequence1);
         XmlQueryNodeSequence attrTail1 = attrSequence1;
         XPathNavigator attrNavigator1 = default;
-        attrNavigator1 = XmlQueryRuntime.SyncToNavigator(attrNavigator1, context);
+        attrNavigator1 = SyncToNavigator(attrNavigator1, context);
         if (attrNavigator1.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1))) {
             attrTail1.AddClone(attrNavigator1);
             attrTail1 = attrSequence1;

@@ -30,15 +30,6 @@ public static partial class cadenaoriginal_3_2 {
         output.WriteEndRoot();
     }
     
-    private static IList<XPathNavigator> SelectAttribute(XmlQueryRuntime runtime, XPathNavigator contextNode, int localNameIndex) {
-        XmlQueryNodeSequence nodes = XmlQueryNodeSequence.CreateOrReuse(null);
-        XPathNavigator navigator = SyncToNavigator(null, contextNode);
-        if (navigator.MoveToAttribute(runtime.GetAtomizedName(localNameIndex), runtime.GetAtomizedName(1))) {
-            nodes.AddClone(navigator);
-        }
-        return nodes;
-    }
-    
     private static void b(XmlQueryRuntime runtime, IList<XPathNavigator> value) {
         XmlQueryOutput output = runtime.Output;
         output.WriteString("|");
