@@ -50,20 +50,7 @@ public static partial class cadenaoriginal_3_2
             b(runtime, SelectAttribute(runtime, children.Current, 72));
             b(runtime, SelectAttribute(runtime, children.Current, 73));
         }
-        children.Create(context, runtime.GetAtomizedName(380), runtime.GetAtomizedName(364));
-        while (children.MoveNext())
-        {
-            c(runtime, SelectAttribute(runtime, children.Current, 64));
-            c(runtime, SelectAttribute(runtime, children.Current, 65));
-            c(runtime, SelectAttribute(runtime, children.Current, 66));
-            c(runtime, SelectAttribute(runtime, children.Current, 67));
-            c(runtime, SelectAttribute(runtime, children.Current, 68));
-            c(runtime, SelectAttribute(runtime, children.Current, 69));
-            c(runtime, SelectAttribute(runtime, children.Current, 70));
-            c(runtime, SelectAttribute(runtime, children.Current, 71));
-            b(runtime, SelectAttribute(runtime, children.Current, 72));
-            c(runtime, SelectAttribute(runtime, children.Current, 73));
-        }
+        ApplyUbicacion(runtime, context, 380);
         ApplyToChildElements(runtime, context, 389, 364);
     }
 
@@ -72,21 +59,7 @@ public static partial class cadenaoriginal_3_2
         b(runtime, SelectAttribute(runtime, context, 11));
         c(runtime, SelectAttribute(runtime, context, 21));
         // The receiver's address has no template of its own either.
-        ElementContentIterator children = default(ElementContentIterator);
-        children.Create(context, runtime.GetAtomizedName(290), runtime.GetAtomizedName(364));
-        while (children.MoveNext())
-        {
-            c(runtime, SelectAttribute(runtime, children.Current, 64));
-            c(runtime, SelectAttribute(runtime, children.Current, 65));
-            c(runtime, SelectAttribute(runtime, children.Current, 66));
-            c(runtime, SelectAttribute(runtime, children.Current, 67));
-            c(runtime, SelectAttribute(runtime, children.Current, 68));
-            c(runtime, SelectAttribute(runtime, children.Current, 69));
-            c(runtime, SelectAttribute(runtime, children.Current, 70));
-            c(runtime, SelectAttribute(runtime, children.Current, 71));
-            b(runtime, SelectAttribute(runtime, children.Current, 72));
-            c(runtime, SelectAttribute(runtime, children.Current, 73));
-        }
+        ApplyUbicacion(runtime, context, 290);
     }
 
     private static void ej(XmlQueryRuntime runtime, XPathNavigator context)
@@ -159,6 +132,27 @@ public static partial class cadenaoriginal_3_2
     private static void es(XmlQueryRuntime runtime, XPathNavigator context)
     {
         ApplyToElements(runtime, context);
+    }
+
+    // Writes the fields of each child address named localNameIndex (the place of issue, the
+    // receiver's address): only the country is required.
+    private static void ApplyUbicacion(XmlQueryRuntime runtime, XPathNavigator context, int localNameIndex)
+    {
+        ElementContentIterator children = default(ElementContentIterator);
+        children.Create(context, runtime.GetAtomizedName(localNameIndex), runtime.GetAtomizedName(364));
+        while (children.MoveNext())
+        {
+            c(runtime, SelectAttribute(runtime, children.Current, 64));
+            c(runtime, SelectAttribute(runtime, children.Current, 65));
+            c(runtime, SelectAttribute(runtime, children.Current, 66));
+            c(runtime, SelectAttribute(runtime, children.Current, 67));
+            c(runtime, SelectAttribute(runtime, children.Current, 68));
+            c(runtime, SelectAttribute(runtime, children.Current, 69));
+            c(runtime, SelectAttribute(runtime, children.Current, 70));
+            c(runtime, SelectAttribute(runtime, children.Current, 71));
+            b(runtime, SelectAttribute(runtime, children.Current, 72));
+            c(runtime, SelectAttribute(runtime, children.Current, 73));
+        }
     }
 
     // The complements: every child element, whatever its name, goes to its template.
