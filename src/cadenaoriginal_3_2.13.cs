@@ -10,33 +10,25 @@ public static partial class cadenaoriginal_3_2
         c(runtime, SelectAttribute(runtime, context, 21));
         // The third party's fiscal data, customs entries (its own and its parts') and property
         // account, at any depth, through filters 0, 1 and 2.
-        DescendantIterator fiscal = default(DescendantIterator);
-        fiscal.Create(context, runtime.GetNameFilter(0), false);
-        while (fiscal.MoveNext())
-            ez(runtime, fiscal.Current);
-        DescendantIterator aduanas = default(DescendantIterator);
-        aduanas.Create(context, runtime.GetNameFilter(1), false);
-        while (aduanas.MoveNext())
-            ez(runtime, aduanas.Current);
-        DescendantIterator cuentas = default(DescendantIterator);
-        cuentas.Create(context, runtime.GetNameFilter(2), false);
-        while (cuentas.MoveNext())
-            ez(runtime, cuentas.Current);
+        ApplyToDescendants(runtime, context, 0);
+        ApplyToDescendants(runtime, context, 1);
+        ApplyToDescendants(runtime, context, 2);
         // Withholdings (filter 3) are taken inside their group (filter 4), then the transfers
         // (filter 5).
         DescendantIterator grupos = default(DescendantIterator);
         grupos.Create(context, runtime.GetNameFilter(4), false);
         while (grupos.MoveNext())
-        {
-            DescendantIterator retenciones = default(DescendantIterator);
-            retenciones.Create(grupos.Current, runtime.GetNameFilter(3), false);
-            while (retenciones.MoveNext())
-                ez(runtime, retenciones.Current);
-        }
-        DescendantIterator traslados = default(DescendantIterator);
-        traslados.Create(context, runtime.GetNameFilter(5), false);
-        while (traslados.MoveNext())
-            ez(runtime, traslados.Current);
+            ApplyToDescendants(runtime, grupos.Current, 3);
+        ApplyToDescendants(runtime, context, 5);
+    }
+
+    // Hands every descendant that name filter passes to ez, in document order.
+    private static void ApplyToDescendants(XmlQueryRuntime runtime, XPathNavigator context, int filter)
+    {
+        DescendantIterator descendants = default(DescendantIterator);
+        descendants.Create(context, runtime.GetNameFilter(filter), false);
+        while (descendants.MoveNext())
+            ez(runtime, descendants.Current);
     }
 
     private static void cj(XmlQueryRuntime runtime, XPathNavigator context)
