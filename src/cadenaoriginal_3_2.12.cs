@@ -234,7 +234,7 @@ public static partial class cadenaoriginal_3_2 {
         /* 225 */ "VehiculoDestruido",
         /* 226 */ "http://www.sat.gob.mx/certificadodestruccion",
         /* 227 */ "Marca",
-        /* 228 */ "TipoOClase",
+        /* 228 */ "TipooClase",
         /* 229 */ "Año",
         /* 230 */ "Modelo",
         /* 231 */ "NumSerie",

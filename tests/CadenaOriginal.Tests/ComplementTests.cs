@@ -248,7 +248,7 @@ public class ComplementTests
     {
         Assert.Equal(Head + "|1.0|SERIE A|F1|Ford|Sedán|2001|N1|P1|T1|I1|F|A||", Of("""
             <c:certificadodedestruccion xmlns:c="http://www.sat.gob.mx/certificadodestruccion" Version="1.0" Serie="SERIE A" NumFolDesVeh="F1">
-              <c:VehiculoDestruido Marca="Ford" TipoOClase="Sedán" Año="2001" NIV="N1" NumPlacas="P1" NumFolTarjCir="T1"/>
+              <c:VehiculoDestruido Marca="Ford" TipooClase="Sedán" Año="2001" NIV="N1" NumPlacas="P1" NumFolTarjCir="T1"/>
               <c:InformacionAduanera NumPedImp="I1" Fecha="F" Aduana="A"/>
             </c:certificadodedestruccion>
             """));
@@ -261,12 +261,12 @@ public class ComplementTests
             + "|02|3000|03|GM|Pickup|2005|P4|T4|AV|PI|AD|FR|UUID4|2017|X|P5|RFC5||", Of("""
             <r:renovacionysustitucionvehiculos xmlns:r="http://www.sat.gob.mx/renovacionysustitucionvehiculos" Version="1.0" TipoDeDecreto="01">
               <r:DecretoRenovVehicular VehEnaj="01">
-                <r:VehiculosUsadosEnajenadoPermAlFab PrecioVehUsado="1000" TipoVeh="01" Marca="Ford" TipoOClase="Sedán" Año="2001" NumPlacas="P1" NumFolTarjCir="T1" Foliofiscal="UUID1"/>
-                <r:VehiculosUsadosEnajenadoPermAlFab PrecioVehUsado="2000" TipoVeh="02" Marca="VW" TipoOClase="Vocho" Año="1999" Modelo="Sedan" NumPlacas="P2" NumFolTarjCir="T2" Foliofiscal="UUID2"/>
+                <r:VehiculosUsadosEnajenadoPermAlFab PrecioVehUsado="1000" TipoVeh="01" Marca="Ford" TipooClase="Sedán" Año="2001" NumPlacas="P1" NumFolTarjCir="T1" Foliofiscal="UUID1"/>
+                <r:VehiculosUsadosEnajenadoPermAlFab PrecioVehUsado="2000" TipoVeh="02" Marca="VW" TipooClase="Vocho" Año="1999" Modelo="Sedan" NumPlacas="P2" NumFolTarjCir="T2" Foliofiscal="UUID2"/>
                 <r:VehiculoNuvoSemEnajenadoFabAlPerm Año="2016" NumPlacas="P3"/>
               </r:DecretoRenovVehicular>
               <r:DecretoSustitVehicular VehEnaj="02">
-                <r:VehiculoUsadoEnajenadoPermAlFab PrecioVehUsado="3000" TipoVeh="03" Marca="GM" TipoOClase="Pickup" Año="2005" NumPlacas="P4" NumFolTarjCir="T4" NumFolAvisoint="AV" NumPedIm="PI" Aduana="AD" FechaRegulVeh="FR" Foliofiscal="UUID4"/>
+                <r:VehiculoUsadoEnajenadoPermAlFab PrecioVehUsado="3000" TipoVeh="03" Marca="GM" TipooClase="Pickup" Año="2005" NumPlacas="P4" NumFolTarjCir="T4" NumFolAvisoint="AV" NumPedIm="PI" Aduana="AD" FechaRegulVeh="FR" Foliofiscal="UUID4"/>
                 <r:VehiculoNuvoSemEnajenadoFabAlPerm Año="2017" Modelo="X" NumPlacas="P5" RFC="RFC5"/>
               </r:DecretoSustitVehicular>
             </r:renovacionysustitucionvehiculos>
