@@ -27,7 +27,7 @@ public static partial class cadenaoriginal_3_2 {
             tail1.AddClone(navigator1);
             tail1 = selected1;
         }
-        // The first selection goes to b and the following ten go to c. Which helper receives a
+        // The first and third selections go to b and the other ten go to c. Which helper receives a
         // field is fixed per position, so swapping b and c changes how that field is written.
         b(runtime1, selected1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
