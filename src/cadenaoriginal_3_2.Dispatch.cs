@@ -9,422 +9,422 @@ public static partial class cadenaoriginal_3_2 {
     /// the shared runtime output, so the order in which nodes reach this method is the order their
     /// text appears in the result.
     /// </summary>
-    private static void ez(XmlQueryRuntime runtimest, XPathNavigator vds) {
-        XmlQueryOutput output = runtimest.Output;
+    private static void ez(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryOutput output = runtime.Output;
         int test;
         // Only element nodes are matched by qualified name. Attributes, text and other node kinds
         // never enter this chain and go straight to the fallback below.
-        if ((vds.NodeType == XPathNodeType.Element)) {
+        if ((context.NodeType == XPathNodeType.Element)) {
             // Each check compares the node against a pair of name-table indices, a local name
             // first and then a namespace. The first match wins, so the order of these branches
             // decides which rule runs. A number that repeats with a different namespace index,
             // such as 285, selects a different rule in each namespace.
-            if (runtimest.IsQNameEqual(vds, 377, 364)) {
+            if (runtime.IsQNameEqual(context, 377, 364)) {
                 test = 138;
             }
-            else if (runtimest.IsQNameEqual(vds, 386, 364)) {
+            else if (runtime.IsQNameEqual(context, 386, 364)) {
                 test = 137;
             }
-            else if (runtimest.IsQNameEqual(vds, 59, 364)) {
+            else if (runtime.IsQNameEqual(context, 59, 364)) {
                 test = 136;
             }
-            else if (runtimest.IsQNameEqual(vds, 58, 364)) {
+            else if (runtime.IsQNameEqual(context, 58, 364)) {
                 test = 135;
             }
-            else if (runtimest.IsQNameEqual(vds, 114, 364)) {
+            else if (runtime.IsQNameEqual(context, 114, 364)) {
                 test = 134;
             }
-            else if (runtimest.IsQNameEqual(vds, 389, 364)) {
+            else if (runtime.IsQNameEqual(context, 389, 364)) {
                 test = 133;
             }
-            else if (runtimest.IsQNameEqual(vds, 8, 364)) {
+            else if (runtime.IsQNameEqual(context, 8, 364)) {
                 test = 132;
             }
-            else if (runtimest.IsQNameEqual(vds, 60, 364)) {
+            else if (runtime.IsQNameEqual(context, 60, 364)) {
                 test = 131;
             }
-            else if (runtimest.IsQNameEqual(vds, 388, 364)) {
+            else if (runtime.IsQNameEqual(context, 388, 364)) {
                 test = 130;
             }
-            else if (runtimest.IsQNameEqual(vds, 5, 364)) {
+            else if (runtime.IsQNameEqual(context, 5, 364)) {
                 test = 129;
             }
-            else if (runtimest.IsQNameEqual(vds, 285, 364)) {
+            else if (runtime.IsQNameEqual(context, 285, 364)) {
                 test = 128;
             }
-            else if (runtimest.IsQNameEqual(vds, 283, 364)) {
+            else if (runtime.IsQNameEqual(context, 283, 364)) {
                 test = 127;
             }
-            else if (runtimest.IsQNameEqual(vds, 363, 364)) {
+            else if (runtime.IsQNameEqual(context, 363, 364)) {
                 test = 126;
             }
-            else if (runtimest.IsQNameEqual(vds, 299, 360)) {
+            else if (runtime.IsQNameEqual(context, 299, 360)) {
                 test = 125;
             }
-            else if (runtimest.IsQNameEqual(vds, 291, 360)) {
+            else if (runtime.IsQNameEqual(context, 291, 360)) {
                 test = 124;
             }
-            else if (runtimest.IsQNameEqual(vds, 290, 360)) {
+            else if (runtime.IsQNameEqual(context, 290, 360)) {
                 test = 123;
             }
-            else if (runtimest.IsQNameEqual(vds, 287, 360)) {
+            else if (runtime.IsQNameEqual(context, 287, 360)) {
                 test = 122;
             }
-            else if (runtimest.IsQNameEqual(vds, 286, 360)) {
+            else if (runtime.IsQNameEqual(context, 286, 360)) {
                 test = 121;
             }
-            else if (runtimest.IsQNameEqual(vds, 285, 360)) {
+            else if (runtime.IsQNameEqual(context, 285, 360)) {
                 test = 120;
             }
-            else if (runtimest.IsQNameEqual(vds, 361, 360)) {
+            else if (runtime.IsQNameEqual(context, 361, 360)) {
                 test = 119;
             }
-            else if (runtimest.IsQNameEqual(vds, 283, 360)) {
+            else if (runtime.IsQNameEqual(context, 283, 360)) {
                 test = 118;
             }
-            else if (runtimest.IsQNameEqual(vds, 395, 360)) {
+            else if (runtime.IsQNameEqual(context, 395, 360)) {
                 test = 117;
             }
-            else if (runtimest.IsQNameEqual(vds, 144, 314)) {
+            else if (runtime.IsQNameEqual(context, 144, 314)) {
                 test = 116;
             }
-            else if (runtimest.IsQNameEqual(vds, 393, 314)) {
+            else if (runtime.IsQNameEqual(context, 393, 314)) {
                 test = 115;
             }
-            else if (runtimest.IsQNameEqual(vds, 354, 314)) {
+            else if (runtime.IsQNameEqual(context, 354, 314)) {
                 test = 114;
             }
-            else if (runtimest.IsQNameEqual(vds, 353, 314)) {
+            else if (runtime.IsQNameEqual(context, 353, 314)) {
                 test = 113;
             }
-            else if (runtimest.IsQNameEqual(vds, 351, 314)) {
+            else if (runtime.IsQNameEqual(context, 351, 314)) {
                 test = 112;
             }
-            else if (runtimest.IsQNameEqual(vds, 317, 314)) {
+            else if (runtime.IsQNameEqual(context, 317, 314)) {
                 test = 111;
             }
-            else if (runtimest.IsQNameEqual(vds, 142, 314)) {
+            else if (runtime.IsQNameEqual(context, 142, 314)) {
                 test = 110;
             }
-            else if (runtimest.IsQNameEqual(vds, 316, 314)) {
+            else if (runtime.IsQNameEqual(context, 316, 314)) {
                 test = 109;
             }
-            else if (runtimest.IsQNameEqual(vds, 337, 314)) {
+            else if (runtime.IsQNameEqual(context, 337, 314)) {
                 test = 108;
             }
-            else if (runtimest.IsQNameEqual(vds, 336, 314)) {
+            else if (runtime.IsQNameEqual(context, 336, 314)) {
                 test = 107;
             }
-            else if (runtimest.IsQNameEqual(vds, 148, 314)) {
+            else if (runtime.IsQNameEqual(context, 148, 314)) {
                 test = 106;
             }
-            else if (runtimest.IsQNameEqual(vds, 338, 314)) {
+            else if (runtime.IsQNameEqual(context, 338, 314)) {
                 test = 105;
             }
-            else if (runtimest.IsQNameEqual(vds, 137, 314)) {
+            else if (runtime.IsQNameEqual(context, 137, 314)) {
                 test = 104;
             }
-            else if (runtimest.IsQNameEqual(vds, 315, 314)) {
+            else if (runtime.IsQNameEqual(context, 315, 314)) {
                 test = 103;
             }
-            else if (runtimest.IsQNameEqual(vds, 392, 314)) {
+            else if (runtime.IsQNameEqual(context, 392, 314)) {
                 test = 102;
             }
-            else if (runtimest.IsQNameEqual(vds, 285, 314)) {
+            else if (runtime.IsQNameEqual(context, 285, 314)) {
                 test = 101;
             }
-            else if (runtimest.IsQNameEqual(vds, 319, 314)) {
+            else if (runtime.IsQNameEqual(context, 319, 314)) {
                 test = 100;
             }
-            else if (runtimest.IsQNameEqual(vds, 283, 314)) {
+            else if (runtime.IsQNameEqual(context, 283, 314)) {
                 test = 99;
             }
-            else if (runtimest.IsQNameEqual(vds, 396, 314)) {
+            else if (runtime.IsQNameEqual(context, 396, 314)) {
                 test = 98;
             }
-            else if (runtimest.IsQNameEqual(vds, 309, 306)) {
+            else if (runtime.IsQNameEqual(context, 309, 306)) {
                 test = 97;
             }
-            else if (runtimest.IsQNameEqual(vds, 305, 306)) {
+            else if (runtime.IsQNameEqual(context, 305, 306)) {
                 test = 96;
             }
-            else if (runtimest.IsQNameEqual(vds, 397, 306)) {
+            else if (runtime.IsQNameEqual(context, 397, 306)) {
                 test = 95;
             }
-            else if (runtimest.IsQNameEqual(vds, 299, 284)) {
+            else if (runtime.IsQNameEqual(context, 299, 284)) {
                 test = 91;
             }
-            else if (runtimest.IsQNameEqual(vds, 291, 284)) {
+            else if (runtime.IsQNameEqual(context, 291, 284)) {
                 test = 90;
             }
-            else if (runtimest.IsQNameEqual(vds, 290, 284)) {
+            else if (runtime.IsQNameEqual(context, 290, 284)) {
                 test = 89;
             }
-            else if (runtimest.IsQNameEqual(vds, 287, 284)) {
+            else if (runtime.IsQNameEqual(context, 287, 284)) {
                 test = 88;
             }
-            else if (runtimest.IsQNameEqual(vds, 286, 284)) {
+            else if (runtime.IsQNameEqual(context, 286, 284)) {
                 test = 87;
             }
-            else if (runtimest.IsQNameEqual(vds, 285, 284)) {
+            else if (runtime.IsQNameEqual(context, 285, 284)) {
                 test = 86;
             }
-            else if (runtimest.IsQNameEqual(vds, 283, 284)) {
+            else if (runtime.IsQNameEqual(context, 283, 284)) {
                 test = 85;
             }
-            else if (runtimest.IsQNameEqual(vds, 395, 284)) {
+            else if (runtime.IsQNameEqual(context, 395, 284)) {
                 test = 84;
             }
-            else if (runtimest.IsQNameEqual(vds, 8, 262)) {
+            else if (runtime.IsQNameEqual(context, 8, 262)) {
                 test = 83;
             }
-            else if (runtimest.IsQNameEqual(vds, 7, 262)) {
+            else if (runtime.IsQNameEqual(context, 7, 262)) {
                 test = 82;
             }
-            else if (runtimest.IsQNameEqual(vds, 18, 262)) {
+            else if (runtime.IsQNameEqual(context, 18, 262)) {
                 test = 81;
             }
-            else if (runtimest.IsQNameEqual(vds, 5, 262)) {
+            else if (runtime.IsQNameEqual(context, 5, 262)) {
                 test = 80;
             }
-            else if (runtimest.IsQNameEqual(vds, 398, 262)) {
+            else if (runtime.IsQNameEqual(context, 398, 262)) {
                 test = 79;
             }
-            else if (runtimest.IsQNameEqual(vds, 399, 400)) {
+            else if (runtime.IsQNameEqual(context, 399, 400)) {
                 test = 78;
             }
-            else if (runtimest.IsQNameEqual(vds, 401, 402)) {
+            else if (runtime.IsQNameEqual(context, 401, 402)) {
                 test = 77;
             }
-            else if (runtimest.IsQNameEqual(vds, 245, 240)) {
+            else if (runtime.IsQNameEqual(context, 245, 240)) {
                 test = 76;
             }
-            else if (runtimest.IsQNameEqual(vds, 244, 240)) {
+            else if (runtime.IsQNameEqual(context, 244, 240)) {
                 test = 75;
             }
-            else if (runtimest.IsQNameEqual(vds, 243, 240)) {
+            else if (runtime.IsQNameEqual(context, 243, 240)) {
                 test = 74;
             }
-            else if (runtimest.IsQNameEqual(vds, 241, 240)) {
+            else if (runtime.IsQNameEqual(context, 241, 240)) {
                 test = 73;
             }
-            else if (runtimest.IsQNameEqual(vds, 239, 240)) {
+            else if (runtime.IsQNameEqual(context, 239, 240)) {
                 test = 72;
             }
-            else if (runtimest.IsQNameEqual(vds, 403, 240)) {
+            else if (runtime.IsQNameEqual(context, 403, 240)) {
                 test = 71;
             }
-            else if (runtimest.IsQNameEqual(vds, 58, 226)) {
+            else if (runtime.IsQNameEqual(context, 58, 226)) {
                 test = 70;
             }
-            else if (runtimest.IsQNameEqual(vds, 225, 226)) {
+            else if (runtime.IsQNameEqual(context, 225, 226)) {
                 test = 69;
             }
-            else if (runtimest.IsQNameEqual(vds, 404, 226)) {
+            else if (runtime.IsQNameEqual(context, 404, 226)) {
                 test = 68;
             }
-            else if (runtimest.IsQNameEqual(vds, 221, 222)) {
+            else if (runtime.IsQNameEqual(context, 221, 222)) {
                 test = 67;
             }
-            else if (runtimest.IsQNameEqual(vds, 405, 222)) {
+            else if (runtime.IsQNameEqual(context, 405, 222)) {
                 test = 66;
             }
-            else if (runtimest.IsQNameEqual(vds, 58, 209)) {
+            else if (runtime.IsQNameEqual(context, 58, 209)) {
                 test = 65;
             }
-            else if (runtimest.IsQNameEqual(vds, 208, 209)) {
+            else if (runtime.IsQNameEqual(context, 208, 209)) {
                 test = 64;
             }
-            else if (runtimest.IsQNameEqual(vds, 207, 174)) {
+            else if (runtime.IsQNameEqual(context, 207, 174)) {
                 test = 63;
             }
-            else if (runtimest.IsQNameEqual(vds, 206, 174)) {
+            else if (runtime.IsQNameEqual(context, 206, 174)) {
                 test = 62;
             }
-            else if (runtimest.IsQNameEqual(vds, 205, 174)) {
+            else if (runtime.IsQNameEqual(context, 205, 174)) {
                 test = 61;
             }
-            else if (runtimest.IsQNameEqual(vds, 178, 174)) {
+            else if (runtime.IsQNameEqual(context, 178, 174)) {
                 test = 60;
             }
-            else if (runtimest.IsQNameEqual(vds, 203, 174)) {
+            else if (runtime.IsQNameEqual(context, 203, 174)) {
                 test = 59;
             }
-            else if (runtimest.IsQNameEqual(vds, 200, 174)) {
+            else if (runtime.IsQNameEqual(context, 200, 174)) {
                 test = 58;
             }
-            else if (runtimest.IsQNameEqual(vds, 199, 174)) {
+            else if (runtime.IsQNameEqual(context, 199, 174)) {
                 test = 57;
             }
-            else if (runtimest.IsQNameEqual(vds, 177, 174)) {
+            else if (runtime.IsQNameEqual(context, 177, 174)) {
                 test = 56;
             }
-            else if (runtimest.IsQNameEqual(vds, 176, 174)) {
+            else if (runtime.IsQNameEqual(context, 176, 174)) {
                 test = 55;
             }
-            else if (runtimest.IsQNameEqual(vds, 175, 174)) {
+            else if (runtime.IsQNameEqual(context, 175, 174)) {
                 test = 54;
             }
-            else if (runtimest.IsQNameEqual(vds, 179, 174)) {
+            else if (runtime.IsQNameEqual(context, 179, 174)) {
                 test = 53;
             }
-            else if (runtimest.IsQNameEqual(vds, 173, 174)) {
+            else if (runtime.IsQNameEqual(context, 173, 174)) {
                 test = 52;
             }
-            else if (runtimest.IsQNameEqual(vds, 406, 174)) {
+            else if (runtime.IsQNameEqual(context, 406, 174)) {
                 test = 51;
             }
-            else if (runtimest.IsQNameEqual(vds, 171, 169)) {
+            else if (runtime.IsQNameEqual(context, 171, 169)) {
                 test = 50;
             }
-            else if (runtimest.IsQNameEqual(vds, 168, 169)) {
+            else if (runtime.IsQNameEqual(context, 168, 169)) {
                 test = 49;
             }
-            else if (runtimest.IsQNameEqual(vds, 407, 169)) {
+            else if (runtime.IsQNameEqual(context, 407, 169)) {
                 test = 48;
             }
-            else if (runtimest.IsQNameEqual(vds, 114, 164)) {
+            else if (runtime.IsQNameEqual(context, 114, 164)) {
                 test = 47;
             }
-            else if (runtimest.IsQNameEqual(vds, 5, 164)) {
+            else if (runtime.IsQNameEqual(context, 5, 164)) {
                 test = 46;
             }
-            else if (runtimest.IsQNameEqual(vds, 408, 164)) {
+            else if (runtime.IsQNameEqual(context, 408, 164)) {
                 test = 45;
             }
-            else if (runtimest.IsQNameEqual(vds, 162, 159)) {
+            else if (runtime.IsQNameEqual(context, 162, 159)) {
                 test = 44;
             }
-            else if (runtimest.IsQNameEqual(vds, 161, 159)) {
+            else if (runtime.IsQNameEqual(context, 161, 159)) {
                 test = 43;
             }
-            else if (runtimest.IsQNameEqual(vds, 160, 159)) {
+            else if (runtime.IsQNameEqual(context, 160, 159)) {
                 test = 42;
             }
-            else if (runtimest.IsQNameEqual(vds, 5, 159)) {
+            else if (runtime.IsQNameEqual(context, 5, 159)) {
                 test = 41;
             }
-            else if (runtimest.IsQNameEqual(vds, 409, 159)) {
+            else if (runtime.IsQNameEqual(context, 409, 159)) {
                 test = 40;
             }
-            else if (runtimest.IsQNameEqual(vds, 410, 411)) {
+            else if (runtime.IsQNameEqual(context, 410, 411)) {
                 test = 39;
             }
-            else if (runtimest.IsQNameEqual(vds, 412, 413)) {
+            else if (runtime.IsQNameEqual(context, 412, 413)) {
                 test = 38;
             }
-            else if (runtimest.IsQNameEqual(vds, 148, 132)) {
+            else if (runtime.IsQNameEqual(context, 148, 132)) {
                 test = 37;
             }
-            else if (runtimest.IsQNameEqual(vds, 394, 132)) {
+            else if (runtime.IsQNameEqual(context, 394, 132)) {
                 test = 36;
             }
-            else if (runtimest.IsQNameEqual(vds, 144, 132)) {
+            else if (runtime.IsQNameEqual(context, 144, 132)) {
                 test = 35;
             }
-            else if (runtimest.IsQNameEqual(vds, 393, 132)) {
+            else if (runtime.IsQNameEqual(context, 393, 132)) {
                 test = 34;
             }
-            else if (runtimest.IsQNameEqual(vds, 142, 132)) {
+            else if (runtime.IsQNameEqual(context, 142, 132)) {
                 test = 33;
             }
-            else if (runtimest.IsQNameEqual(vds, 316, 132)) {
+            else if (runtime.IsQNameEqual(context, 316, 132)) {
                 test = 32;
             }
-            else if (runtimest.IsQNameEqual(vds, 137, 132)) {
+            else if (runtime.IsQNameEqual(context, 137, 132)) {
                 test = 31;
             }
-            else if (runtimest.IsQNameEqual(vds, 315, 132)) {
+            else if (runtime.IsQNameEqual(context, 315, 132)) {
                 test = 30;
             }
-            else if (runtimest.IsQNameEqual(vds, 396, 132)) {
+            else if (runtime.IsQNameEqual(context, 396, 132)) {
                 test = 29;
             }
-            else if (runtimest.IsQNameEqual(vds, 107, 100)) {
+            else if (runtime.IsQNameEqual(context, 107, 100)) {
                 test = 28;
             }
-            else if (runtimest.IsQNameEqual(vds, 106, 100)) {
+            else if (runtime.IsQNameEqual(context, 106, 100)) {
                 test = 27;
             }
-            else if (runtimest.IsQNameEqual(vds, 99, 100)) {
+            else if (runtime.IsQNameEqual(context, 99, 100)) {
                 test = 26;
             }
-            else if (runtimest.IsQNameEqual(vds, 414, 100)) {
+            else if (runtime.IsQNameEqual(context, 414, 100)) {
                 test = 25;
             }
-            else if (runtimest.IsQNameEqual(vds, 94, 95)) {
+            else if (runtime.IsQNameEqual(context, 94, 95)) {
                 test = 24;
             }
-            else if (runtimest.IsQNameEqual(vds, 415, 95)) {
+            else if (runtime.IsQNameEqual(context, 415, 95)) {
                 test = 23;
             }
-            else if (runtimest.IsQNameEqual(vds, 86, 87)) {
+            else if (runtime.IsQNameEqual(context, 86, 87)) {
                 test = 22;
             }
-            else if (runtimest.IsQNameEqual(vds, 416, 87)) {
+            else if (runtime.IsQNameEqual(context, 416, 87)) {
                 test = 21;
             }
-            else if (runtimest.IsQNameEqual(vds, 417, 418)) {
+            else if (runtime.IsQNameEqual(context, 417, 418)) {
                 test = 20;
             }
-            else if (runtimest.IsQNameEqual(vds, 58, 81)) {
+            else if (runtime.IsQNameEqual(context, 58, 81)) {
                 test = 19;
             }
-            else if (runtimest.IsQNameEqual(vds, 419, 81)) {
+            else if (runtime.IsQNameEqual(context, 419, 81)) {
                 test = 18;
             }
-            else if (runtimest.IsQNameEqual(vds, 420, 421)) {
+            else if (runtime.IsQNameEqual(context, 420, 421)) {
                 test = 17;
             }
-            else if (runtimest.IsQNameEqual(vds, 56, 57)) {
+            else if (runtime.IsQNameEqual(context, 56, 57)) {
                 test = 16;
             }
-            else if (runtimest.IsQNameEqual(vds, 59, 57)) {
+            else if (runtime.IsQNameEqual(context, 59, 57)) {
                 test = 15;
             }
-            else if (runtimest.IsQNameEqual(vds, 58, 57)) {
+            else if (runtime.IsQNameEqual(context, 58, 57)) {
                 test = 14;
             }
-            else if (runtimest.IsQNameEqual(vds, 8, 57)) {
+            else if (runtime.IsQNameEqual(context, 8, 57)) {
                 test = 13;
             }
-            else if (runtimest.IsQNameEqual(vds, 60, 57)) {
+            else if (runtime.IsQNameEqual(context, 60, 57)) {
                 test = 12;
             }
-            else if (runtimest.IsQNameEqual(vds, 422, 57)) {
+            else if (runtime.IsQNameEqual(context, 422, 57)) {
                 test = 11;
             }
-            else if (runtimest.IsQNameEqual(vds, 423, 50)) {
+            else if (runtime.IsQNameEqual(context, 423, 50)) {
                 test = 10;
             }
-            else if (runtimest.IsQNameEqual(vds, 424, 36)) {
+            else if (runtime.IsQNameEqual(context, 424, 36)) {
                 test = 9;
             }
-            else if (runtimest.IsQNameEqual(vds, 425, 30)) {
+            else if (runtime.IsQNameEqual(context, 425, 30)) {
                 test = 8;
             }
-            else if (runtimest.IsQNameEqual(vds, 426, 427)) {
+            else if (runtime.IsQNameEqual(context, 426, 427)) {
                 test = 7;
             }
-            else if (runtimest.IsQNameEqual(vds, 428, 429)) {
+            else if (runtime.IsQNameEqual(context, 428, 429)) {
                 test = 6;
             }
-            else if (runtimest.IsQNameEqual(vds, 430, 431)) {
+            else if (runtime.IsQNameEqual(context, 430, 431)) {
                 test = 5;
             }
-            else if (runtimest.IsQNameEqual(vds, 8, 6)) {
+            else if (runtime.IsQNameEqual(context, 8, 6)) {
                 test = 4;
             }
-            else if (runtimest.IsQNameEqual(vds, 7, 6)) {
+            else if (runtime.IsQNameEqual(context, 7, 6)) {
                 test = 3;
             }
-            else if (runtimest.IsQNameEqual(vds, 18, 6)) {
+            else if (runtime.IsQNameEqual(context, 18, 6)) {
                 test = 2;
             }
-            else if (runtimest.IsQNameEqual(vds, 5, 6)) {
+            else if (runtime.IsQNameEqual(context, 5, 6)) {
                 test = 1;
             }
-            else if (runtimest.IsQNameEqual(vds, 398, 6)) {
+            else if (runtime.IsQNameEqual(context, 398, 6)) {
                 test = 0;
             }
             else {
@@ -432,7 +432,7 @@ public static partial class cadenaoriginal_3_2 {
             }
 
         }
-        else if ((vds.NodeType == XPathNodeType.Root)) {
+        else if ((context.NodeType == XPathNodeType.Root)) {
             test = 140;
         }
         else {
@@ -446,452 +446,452 @@ public static partial class cadenaoriginal_3_2 {
         // the default branch and is processed silently instead.
         switch (test) {
             case 0:
-                e(runtimest, vds);
+                e(runtime, context);
                 return;
             case 1:
-                f(runtimest, vds);
+                f(runtime, context);
                 return;
             case 2:
-                g(runtimest, vds);
+                g(runtime, context);
                 return;
             case 3:
-                h(runtimest, vds);
+                h(runtime, context);
                 return;
             case 4:
-                i(runtimest, vds);
+                i(runtime, context);
                 return;
             case 5:
-                j(runtimest, vds);
+                j(runtime, context);
                 return;
             case 6:
-                k(runtimest, vds);
+                k(runtime, context);
                 return;
             case 7:
-                l(runtimest, vds);
+                l(runtime, context);
                 return;
             case 8:
-                m(runtimest, vds);
+                m(runtime, context);
                 return;
             case 9:
-                n(runtimest, vds);
+                n(runtime, context);
                 return;
             case 10:
-                o(runtimest, vds);
+                o(runtime, context);
                 return;
             case 11:
-                p(runtimest, vds);
+                p(runtime, context);
                 return;
             case 12:
-                q(runtimest, vds);
+                q(runtime, context);
                 return;
             case 13:
-                r(runtimest, vds);
+                r(runtime, context);
                 return;
             case 14:
-                t(runtimest, vds);
+                t(runtime, context);
                 return;
             case 15:
-                u(runtimest, vds);
+                u(runtime, context);
                 return;
             case 16:
-                v(runtimest, vds);
+                v(runtime, context);
                 return;
             case 17:
-                w(runtimest, vds);
+                w(runtime, context);
                 return;
             case 18:
-                x(runtimest, vds);
+                x(runtime, context);
                 return;
             case 19:
-                y(runtimest, vds);
+                y(runtime, context);
                 return;
             case 20:
-                z(runtimest, vds);
+                z(runtime, context);
                 return;
             case 21:
-                aa(runtimest, vds);
+                aa(runtime, context);
                 return;
             case 22:
-                ab(runtimest, vds);
+                ab(runtime, context);
                 return;
             case 23:
-                ac(runtimest, vds);
+                ac(runtime, context);
                 return;
             case 24:
-                ad(runtimest, vds);
+                ad(runtime, context);
                 return;
             case 25:
-                ae(runtimest, vds);
+                ae(runtime, context);
                 return;
             case 26:
-                af(runtimest, vds);
+                af(runtime, context);
                 return;
             case 27:
-                ag(runtimest, vds);
+                ag(runtime, context);
                 return;
             case 28:
-                ah(runtimest, vds);
+                ah(runtime, context);
                 return;
             case 29:
-                ai(runtimest, vds);
+                ai(runtime, context);
                 return;
             case 30:
-                aj(runtimest, vds);
+                aj(runtime, context);
                 return;
             case 31:
-                ak(runtimest, vds);
+                ak(runtime, context);
                 return;
             case 32:
-                al(runtimest, vds);
+                al(runtime, context);
                 return;
             case 33:
-                am(runtimest, vds);
+                am(runtime, context);
                 return;
             case 34:
-                an(runtimest, vds);
+                an(runtime, context);
                 return;
             case 35:
-                ao(runtimest, vds);
+                ao(runtime, context);
                 return;
             case 36:
-                ap(runtimest, vds);
+                ap(runtime, context);
                 return;
             case 37:
-                aq(runtimest, vds);
+                aq(runtime, context);
                 return;
             case 38:
-                ar(runtimest, vds);
+                ar(runtime, context);
                 return;
             case 39:
-                at(runtimest, vds);
+                at(runtime, context);
                 return;
             case 40:
-                au(runtimest, vds);
+                au(runtime, context);
                 return;
             case 41:
-                av(runtimest, vds);
+                av(runtime, context);
                 return;
             case 42:
-                aw(runtimest, vds);
+                aw(runtime, context);
                 return;
             case 43:
-                ax(runtimest, vds);
+                ax(runtime, context);
                 return;
             case 44:
-                ay(runtimest, vds);
+                ay(runtime, context);
                 return;
             case 45:
-                az(runtimest, vds);
+                az(runtime, context);
                 return;
             case 46:
-                ba(runtimest, vds);
+                ba(runtime, context);
                 return;
             case 47:
-                bb(runtimest, vds);
+                bb(runtime, context);
                 return;
             case 48:
-                bc(runtimest, vds);
+                bc(runtime, context);
                 return;
             case 49:
-                bd(runtimest, vds);
+                bd(runtime, context);
                 return;
             case 50:
-                be(runtimest, vds);
+                be(runtime, context);
                 return;
             case 51:
-                bf(runtimest, vds);
+                bf(runtime, context);
                 return;
             case 52:
-                bg(runtimest, vds);
+                bg(runtime, context);
                 return;
             case 53:
-                bh(runtimest, vds);
+                bh(runtime, context);
                 return;
             case 54:
-                bi(runtimest, vds);
+                bi(runtime, context);
                 return;
             case 55:
-                bj(runtimest, vds);
+                bj(runtime, context);
                 return;
             case 56:
-                bk(runtimest, vds);
+                bk(runtime, context);
                 return;
             case 57:
-                bl(runtimest, vds);
+                bl(runtime, context);
                 return;
             case 58:
-                bm(runtimest, vds);
+                bm(runtime, context);
                 return;
             case 59:
-                bn(runtimest, vds);
+                bn(runtime, context);
                 return;
             case 60:
-                bo(runtimest, vds);
+                bo(runtime, context);
                 return;
             case 61:
-                bp(runtimest, vds);
+                bp(runtime, context);
                 return;
             case 62:
-                bq(runtimest, vds);
+                bq(runtime, context);
                 return;
             case 63:
-                br(runtimest, vds);
+                br(runtime, context);
                 return;
             case 64:
-                bt(runtimest, vds);
+                bt(runtime, context);
                 return;
             case 65:
-                bu(runtimest, vds);
+                bu(runtime, context);
                 return;
             case 66:
-                bv(runtimest, vds);
+                bv(runtime, context);
                 return;
             case 67:
-                bw(runtimest, vds);
+                bw(runtime, context);
                 return;
             case 68:
-                bx(runtimest, vds);
+                bx(runtime, context);
                 return;
             case 69:
-                bz(runtimest, vds);
+                bz(runtime, context);
                 return;
             case 70:
-                ca(runtimest, vds);
+                ca(runtime, context);
                 return;
             case 71:
-                cb(runtimest, vds);
+                cb(runtime, context);
                 return;
             case 72:
-                cc(runtimest, vds);
+                cc(runtime, context);
                 return;
             case 73:
-                cd(runtimest, vds);
+                cd(runtime, context);
                 return;
             case 74:
-                ce(runtimest, vds);
+                ce(runtime, context);
                 return;
             case 75:
-                cf(runtimest, vds);
+                cf(runtime, context);
                 return;
             case 76:
-                cg(runtimest, vds);
+                cg(runtime, context);
                 return;
             case 77:
-                ch(runtimest, vds);
+                ch(runtime, context);
                 return;
             case 78:
-                ci(runtimest, vds);
+                ci(runtime, context);
                 return;
             case 79:
-                cj(runtimest, vds);
+                cj(runtime, context);
                 return;
             case 80:
-                ck(runtimest, vds);
+                ck(runtime, context);
                 return;
             case 81:
-                cl(runtimest, vds);
+                cl(runtime, context);
                 return;
             case 82:
-                cm(runtimest, vds);
+                cm(runtime, context);
                 return;
             case 83:
-                cn(runtimest, vds);
+                cn(runtime, context);
                 return;
             case 84:
-                co(runtimest, vds);
+                co(runtime, context);
                 return;
             case 85:
-                cp(runtimest, vds);
+                cp(runtime, context);
                 return;
             case 86:
-                cq(runtimest, vds);
+                cq(runtime, context);
                 return;
             case 87:
-                cr(runtimest, vds);
+                cr(runtime, context);
                 return;
             case 88:
-                cs(runtimest, vds);
+                cs(runtime, context);
                 return;
             case 89:
-                ct(runtimest, vds);
+                ct(runtime, context);
                 return;
             case 90:
-                cu(runtimest, vds);
+                cu(runtime, context);
                 return;
             case 91:
-                cv(runtimest, vds);
+                cv(runtime, context);
                 return;
             case 92:
-                cw(runtimest, vds);
+                cw(runtime, context);
                 return;
             case 93:
-                cx(runtimest, vds);
+                cx(runtime, context);
                 return;
             case 94:
-                cy(runtimest, vds);
+                cy(runtime, context);
                 return;
             case 95:
-                cz(runtimest, vds);
+                cz(runtime, context);
                 return;
             case 96:
-                da(runtimest, vds);
+                da(runtime, context);
                 return;
             case 97:
-                db(runtimest, vds);
+                db(runtime, context);
                 return;
             case 98:
-                dc(runtimest, vds);
+                dc(runtime, context);
                 return;
             case 99:
-                dd(runtimest, vds);
+                dd(runtime, context);
                 return;
             case 100:
-                de(runtimest, vds);
+                de(runtime, context);
                 return;
             case 101:
-                df(runtimest, vds);
+                df(runtime, context);
                 return;
             case 102:
-                dg(runtimest, vds);
+                dg(runtime, context);
                 return;
             case 103:
-                dh(runtimest, vds);
+                dh(runtime, context);
                 return;
             case 104:
-                di(runtimest, vds);
+                di(runtime, context);
                 return;
             case 105:
-                dj(runtimest, vds);
+                dj(runtime, context);
                 return;
             case 106:
-                dk(runtimest, vds);
+                dk(runtime, context);
                 return;
             case 107:
-                dl(runtimest, vds);
+                dl(runtime, context);
                 return;
             case 108:
-                dm(runtimest, vds);
+                dm(runtime, context);
                 return;
             case 109:
-                dn(runtimest, vds);
+                dn(runtime, context);
                 return;
             case 110:
-                dp(runtimest, vds);
+                dp(runtime, context);
                 return;
             case 111:
-                dq(runtimest, vds);
+                dq(runtime, context);
                 return;
             case 112:
-                dr(runtimest, vds);
+                dr(runtime, context);
                 return;
             case 113:
-                ds(runtimest, vds);
+                ds(runtime, context);
                 return;
             case 114:
-                dt(runtimest, vds);
+                dt(runtime, context);
                 return;
             case 115:
-                du(runtimest, vds);
+                du(runtime, context);
                 return;
             case 116:
-                dv(runtimest, vds);
+                dv(runtime, context);
                 return;
             case 117:
-                dw(runtimest, vds);
+                dw(runtime, context);
                 return;
             case 118:
-                dx(runtimest, vds);
+                dx(runtime, context);
                 return;
             case 119:
-                dy(runtimest, vds);
+                dy(runtime, context);
                 return;
             case 120:
-                dz(runtimest, vds);
+                dz(runtime, context);
                 return;
             case 121:
-                ea(runtimest, vds);
+                ea(runtime, context);
                 return;
             case 122:
-                eb(runtimest, vds);
+                eb(runtime, context);
                 return;
             case 123:
-                ec(runtimest, vds);
+                ec(runtime, context);
                 return;
             case 124:
-                ed(runtimest, vds);
+                ed(runtime, context);
                 return;
             case 125:
-                ee(runtimest, vds);
+                ee(runtime, context);
                 return;
             case 126:
-                eg(runtimest, vds);
+                eg(runtime, context);
                 return;
             case 127:
-                eh(runtimest, vds);
+                eh(runtime, context);
                 return;
             case 128:
-                ei(runtimest, vds);
+                ei(runtime, context);
                 return;
             case 129:
-                ej(runtimest, vds);
+                ej(runtime, context);
                 return;
             case 130:
-                ek(runtimest, vds);
+                ek(runtime, context);
                 return;
             case 131:
-                el(runtimest, vds);
+                el(runtime, context);
                 return;
             case 132:
-                em(runtimest, vds);
+                em(runtime, context);
                 return;
             case 133:
-                en(runtimest, vds);
+                en(runtime, context);
                 return;
             case 134:
-                eo(runtimest, vds);
+                eo(runtime, context);
                 return;
             case 135:
-                ep(runtimest, vds);
+                ep(runtime, context);
                 return;
             case 136:
-                eq(runtimest, vds);
+                eq(runtime, context);
                 return;
             case 137:
-                er(runtimest, vds);
+                er(runtime, context);
                 return;
             case 138:
-                es(runtimest, vds);
+                es(runtime, context);
                 return;
             case 139:
-                bs(runtimest, vds);
+                bs(runtime, context);
                 return;
             case 140:
-                ef(runtimest, vds);
+                ef(runtime, context);
                 return;
             default:
                 // The mask 508 sets bits 2 to 8 (attribute through comment) in the XPathNodeType
                 // enum. A zero result therefore means the node type is Root (0) or Element (1).
                 // The root was sent to rule 140 above, so in practice only unmatched elements get
                 // here.
-                if ((((1 << ((int)(vds.NodeType))) & 508) == 0)) {
+                if ((((1 << ((int)(context.NodeType))) & 508) == 0)) {
                     // This is the default rule for elements: apply templates to each child in
                     // document order, without writing the element's name or attributes.
                     ContentIterator contentiterator = default(ContentIterator);
-                    contentiterator.Create(vds);
+                    contentiterator.Create(context);
                     // Each child goes back through the full dispatch, so a matching descendant
                     // still reaches its own rule even under an unmatched ancestor. Recursion depth
                     // grows with the nesting depth of the XML. An element with no children writes
                     // nothing.
                     while (contentiterator.MoveNext()) {
-                        ez(runtimest, contentiterator.Current);
+                        ez(runtime, contentiterator.Current);
                     }
 
                 }
-                else if ((((1 << ((int)(vds.NodeType))) & 395) == 0)) {
+                else if ((((1 << ((int)(context.NodeType))) & 395) == 0)) {
                     // This is the built-in text rule: the value is written as is, with no trimming
                     // or separator added. Whitespace text nodes that reach this point therefore
                     // appear in the output string that gets hashed.
-                    output.WriteString(vds.Value);
+                    output.WriteString(context.Value);
                 }
 
                 // Namespace, processing-instruction and comment nodes fall through both masks and
