@@ -7,13 +7,12 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_2
 {
     /// <summary>
-    /// Writes the attributes of the element at context in a fixed order, each through b or c. The
+    /// Writes the attributes of the context element in a fixed order, each through b or c. The
     /// output is canonical text that gets signed, so changing the order, dropping a step or
     /// switching an attribute between b and c changes that text.
     /// </summary>
     private static void ct(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             // Each attribute gets its own sequence. The sequence holds at most one node, because
             // an element cannot carry two attributes with the same name. It stays empty when the
@@ -106,7 +105,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cu(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd30 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd31 = nodesetEnd30;
@@ -166,7 +164,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cv(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd50 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd51 = nodesetEnd50;
@@ -204,7 +201,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cw(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd58 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd59 = nodesetEnd58;
@@ -249,7 +245,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cx(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd66 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd67 = nodesetEnd66;
@@ -278,7 +273,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cy(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd70 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd71 = nodesetEnd70;
@@ -294,7 +288,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void cz(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd72 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd73 = nodesetEnd72;
@@ -337,7 +330,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void da(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd80 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd81 = nodesetEnd80;
@@ -366,7 +358,6 @@ public static partial class cadenaoriginal_3_2
     /// </summary>
     private static void db(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        var outputOut0 = runtime.Output;
         {
             var nodesetEnd84 = XmlQueryNodeSequence.CreateOrReuse(null);
             var nodesetEnd85 = nodesetEnd84;

@@ -2,7 +2,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void az(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10124 = s;
@@ -92,7 +91,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void ba(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ApplyTemplates
             System.Xml.Xsl.Runtime.ElementContentIterator nodesIter10138 = default;
@@ -106,7 +104,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bb(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10140 = s;
@@ -217,7 +214,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bc(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10156 = s;
@@ -261,7 +257,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bd(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10164 = s;
@@ -290,7 +285,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void be(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10168 = s;
@@ -325,7 +319,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bf(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10172 = s;
@@ -386,7 +379,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bg(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ApplyTemplates
             System.Xml.Xsl.Runtime.ElementContentIterator nodesIter10184 = default;
@@ -400,7 +392,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bh(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10196 = s;
@@ -571,7 +562,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bi(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10220 = s;
@@ -652,7 +642,6 @@ public static partial class cadenaoriginal_3_2 {
 
     // Template
     private static void bj(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator n) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
         {
             // ValueOf
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10230 = s;
